@@ -66,4 +66,24 @@ public class Tests {
 		Assert.Equal (Appodeal.loaded, Appodeal.showing);
 		Assert.Equal ("level2", Application.loadedLevelName);
 	}
+
+	[Fact]
+	public void Steering () {
+		var left = Add<LeftMovement> ();
+		var right = Add<righmovemnet> ();
+		right.btn2 = left.gameObject.AddComponent<UnityEngine.UI.Button> ();
+		right.gameObject.SendMessage ("Start");
+		Func<float> step = () => {
+			left.gameObject.SendMessage ("Update");
+			right.gameObject.SendMessage ("Update");
+			return PlayerPrefs.GetFloat ("move");
+		};
+		right.pressed (null);
+		Assert.Equal (1, step ());
+		left.pressed (null);
+		right.notpressed (null);
+		Assert.Equal (-1, step ());
+		left.notpressed (null);
+		Assert.Equal (0, step ());
+	}
 }
