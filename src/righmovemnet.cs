@@ -31,7 +31,6 @@ public class righmovemnet : MonoBehaviour, IEventSystemHandler {
 	// Update is called once per frame
 	public void Update () {
 		
-		float horizontal1 = PlayerPrefs.GetFloat ("move");
 		if (buttonHeld) {
 			
 			
