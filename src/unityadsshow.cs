@@ -1,4 +1,5 @@
 using UnityEngine;
+using AppodealAds.Unity.Api;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
@@ -8,9 +9,9 @@ public class unityadsshow : MonoBehaviour
     void Start()
     {
         // Shows only an already loaded ad; if none is ready, nothing appears.
-        if (AppodealAds.Unity.Api.Appodeal.isLoaded(2))
+        if (Appodeal.isLoaded(Appodeal.SKIPPABLE_VIDEO))
         {
-            AppodealAds.Unity.Api.Appodeal.show(2);
+            Appodeal.show(Appodeal.SKIPPABLE_VIDEO);
         }
     }
 
